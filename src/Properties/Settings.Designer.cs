@@ -12,5 +12,14 @@ namespace torrelio.Properties {
             return defaultInstance;
          }
       }
+      
+      [global::System.Configuration.ApplicationScopedSettingAttribute()]
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [global::System.Configuration.DefaultSettingValueAttribute("Host=127.0.0.1;Port=55432;Database=torrelio;Username=postgres")]
+      public string ConnectionString {
+         get {
+            return ((string)(this["ConnectionString"]));
+         }
+      }
    }
 }
