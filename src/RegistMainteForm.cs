@@ -26,7 +26,6 @@ namespace torrelio
 			mode_disp.Size = new Size(60, 22);
 			mode_disp.TextAlign = ContentAlignment.MiddleCenter;
 			mode_disp.BorderStyle = BorderStyle.FixedSingle;
-			mode_disp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			Controls.Add(mode_disp);
 
 			btnCreate = topButton("btnCreate", "新規", 970);
@@ -37,6 +36,18 @@ namespace torrelio
 			btnCopy.Click += (s, e) => run(() => logic.copy());
 		}
 
+		/// <summary>
+		/// モード表示とボタンを画面の右上に置く（画面の幅は各画面のデザイナで決まる）
+		/// </summary>
+		protected override void OnLoad(System.EventArgs e)
+		{
+			int x = ClientSize.Width - 284;
+			foreach (Control c in new Control[] { mode_disp, btnCreate, btnUpdate, btnCopy }) {
+				c.Left = x + (c == mode_disp ? 0 : 70 * (c == btnCreate ? 1 : c == btnUpdate ? 2 : 3));
+			}
+			base.OnLoad(e);
+		}
+
 		private BaseButton topButton(string name, string text, int x)
 		{
 			BaseButton b = new BaseButton();
@@ -45,7 +56,6 @@ namespace torrelio
 			b.Location = new Point(x, 3);
 			b.Size = new Size(65, 26);
 			b.TabStop = false;
-			b.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			Controls.Add(b);
 			return b;
 		}
