@@ -609,7 +609,7 @@ namespace torrelio
 			if (g != null) {
 				string kbn = g.CurrentCell == null ? null : g.CurrentCell.OwningColumn.Tag as string;
 				if (!string.IsNullOrEmpty(kbn) && !g.ReadOnly) {
-					Hashtable r = new BaseSearchForm("CODELIST", kbn).showSearch(thisForm, getNullString(g.CurrentCell.Value));
+					Hashtable r = new BaseSearchForm("CODELIST", kbn).showSearch(thisForm, "");
 					if (r != null) {
 						g.CurrentCell.Value = r["code"];
 					}
@@ -652,7 +652,7 @@ namespace torrelio
 			if (t.ReadOnly || !t.Enabled) {
 				return;
 			}
-			Hashtable r = new BaseSearchForm("CODELIST", kbn).showSearch(thisForm, t.Text);
+			Hashtable r = new BaseSearchForm("CODELIST", kbn).showSearch(thisForm, "");
 			if (r != null) {
 				t.Text = getNullString(r["code"]);
 				fieldChanged(t.Name);

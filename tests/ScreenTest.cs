@@ -85,6 +85,17 @@ namespace torrelio.Tests
 			return (BaseGrid)ctl(f, name);
 		}
 
+		/// <summary>
+		/// グリッドのセル（ボタン列など）のクリック
+		/// </summary>
+		protected static void clickCell(Form f, string gridName, int row, string col)
+		{
+			BaseGrid g = grid(f, gridName);
+			typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row) });
+			Application.DoEvents();
+		}
+
 		protected static string cell(Form f, string gridName, int row, string col)
 		{
 			return Convert.ToString(grid(f, gridName).Rows[row].Cells[col].Value);
