@@ -20,15 +20,15 @@ namespace torrelio
 			foreach (Control c in new Control[] { btnCreate, btnUpdate, btnCopy, btnF01, btnF03, btnF09, btnF10, btnSF10 }) {
 				c.Visible = false;
 			}
-			addField("den_no", "伝票№", 10, 10, 100);
-			addField("den_date", "伝票日付", 240, 10, 100);
-			addField("tor_kbn_nm", "取引区分", 470, 10, 100);
-			addField("tok_cd", "得意先", 10, 40, 100);
-			addField("tok_nm", "", 210, 40, 250);
-			addField("addr_cd", "住所CD", 10, 70, 100);
-			addField("user_cd", "ユーザCD", 240, 70, 100);
-			addField("total", "合計金額", 470, 70, 100);
-			grdList = new BaseGrid { Name = "grdList", Location = new Point(10, 105), Size = new Size(780, 345), ReadOnly = true };
+			addField("den_no", "伝票№", 10, 40, 100);
+			addField("den_date", "伝票日付", 240, 40, 100);
+			addField("tor_kbn_nm", "取引区分", 470, 40, 100);
+			addField("tok_cd", "得意先", 10, 70, 100);
+			addField("tok_nm", "", 210, 70, 250);
+			addField("addr_cd", "住所CD", 10, 100, 100);
+			addField("user_cd", "ユーザCD", 240, 100, 100);
+			addField("total", "合計金額", 470, 100, 100);
+			grdList = new BaseGrid { Name = "grdList", Location = new Point(10, 135), Size = new Size(780, 315), ReadOnly = true, AllowUserToAddRows = false };
 			grdList.CountObject = new BaseLabel();
 			Controls.Add(grdList);
 			logic = new BASV0210Logic(this);

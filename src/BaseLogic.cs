@@ -231,16 +231,17 @@ namespace torrelio
 
 		/// <summary>
 		/// パラメータの値：グリッド行、画面セッション値、セッション、同名フィールドの順。無ければnull。
+		/// 空の画面セッション値・セッション値は無いものとして次を見る。
 		/// </summary>
 		protected object resolve(string name, DataGridViewRow row)
 		{
 			if (row != null && row.DataGridView.Columns.Contains(name)) {
 				return row.Cells[name].Value;
 			}
-			if (sessionLocal.ContainsKey(name)) {
+			if (getNullString(sessionLocal[name]).Length > 0) {
 				return sessionLocal[name];
 			}
-			if (session.ContainsKey(name)) {
+			if (getNullString(session[name]).Length > 0) {
 				return session[name];
 			}
 			Control c = thisForm.getControl(name);
@@ -447,7 +448,7 @@ namespace torrelio
 		{
 			DataTable dt = DbUtil.select(getScript(id), n => resolve(n, null), conn, tx);
 			foreach (DataColumn dc in dt.Columns) {
-				setFieldString(dc.ColumnName, dt.Rows.Count == 0 ? "" : getNullString(dt.Rows[0][dc]));
+				setFieldString(dc.ColumnName, dt.Rows.Count == 0 ? "" : toText(dt.Rows[0][dc]));
 			}
 		}
 
@@ -481,7 +482,7 @@ namespace torrelio
 					DataGridViewRow row = g.Rows[g.Rows.Add()];
 					foreach (DataColumn dc in dt.Columns) {
 						if (g.Columns.Contains(dc.ColumnName)) {
-							row.Cells[dc.ColumnName].Value = r[dc] is DateTime ? ((DateTime)r[dc]).ToString("yyyy/MM/dd") : getNullString(r[dc]);
+							row.Cells[dc.ColumnName].Value = toText(r[dc]);
 						}
 					}
 				}
@@ -713,6 +714,14 @@ namespace torrelio
 		public string getNullString(object o)
 		{
 			return o == null || o is DBNull ? "" : o.ToString();
+		}
+
+		/// <summary>
+		/// 検索結果の値を表示用の文字列にする（日付は yyyy/MM/dd）
+		/// </summary>
+		protected string toText(object o)
+		{
+			return o is DateTime ? ((DateTime)o).ToString("yyyy/MM/dd") : getNullString(o);
 		}
 
 		public string sqlString(string s)

@@ -88,7 +88,7 @@ namespace torrelio
 				return false;
 			}
 			foreach (DataColumn dc in dt.Columns) {
-				setFieldString(dc.ColumnName, getNullString(dt.Rows[0][dc]));
+				setFieldString(dc.ColumnName, toText(dt.Rows[0][dc]));
 			}
 			foreach (XmlElement gx in getXmlGrids()) {
 				searchGrid(gx.GetAttribute("id"), false);
