@@ -55,14 +55,16 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 開いた時の状態にする（初期値のレコード、または新規）
+		/// 開いた時の状態にする（初期値のレコード、または初期値を残した新規）
 		/// </summary>
 		private void start()
 		{
 			if (isInitSearch()) {
 				load();
 			} else {
-				newScreen();
+				settingMode(EntryInf.MODE.ADD, thisForm.refMode);
+				settingForm(false);
+				changeFlg = false;
 			}
 		}
 
@@ -187,6 +189,7 @@ namespace torrelio
 		{
 			clearForm();
 			setInitValues();
+			initCustom();
 			start();
 		}
 

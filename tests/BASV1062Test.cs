@@ -52,7 +52,7 @@ namespace torrelio.Tests
 		}
 
 		[Fact]
-		public void typedKeyLoadsAndUnknownKeySaysSo()
+		public void typedKeyLoadsUnknownKeySaysSoAndClearReturnsToNew()
 		{
 			BaseEntryForm f = open("BASV1062");
 			click(f, "btnUpdate");
@@ -60,6 +60,10 @@ namespace torrelio.Tests
 			Assert.Equal("梅田事務所", val(f, "addr_nm"));
 			type(f, "addr_cd", "999999");
 			Assert.Equal(new[] { "該当データなし" }, messages.ToArray());
+			click(f, "btnF09");
+			Assert.Equal(EntryInf.MODE.ADD, f.entryMode);
+			Assert.Equal("000004", val(f, "addr_cd"));
+			Assert.Equal("", val(f, "addr_nm"));
 		}
 
 		[Fact]
