@@ -56,9 +56,25 @@ namespace torrelio
 		// ---------------------------------------------------------------- ボタン処理（派生クラスで実装）
 
 		/// <summary>
-		/// 画面表示時の初期化
+		/// 画面表示時の初期化：初期値、画面固有の前処理、画面定義の設定、画面固有の初期化、開始状態
 		/// </summary>
-		public virtual void init() { }
+		public void init()
+		{
+			clearForm();
+			setInitValues();
+			preInitCustom();
+			setup();
+			initCustom();
+			start();
+		}
+
+		/// <summary>
+		/// 開いた時の状態にする
+		/// </summary>
+		protected virtual void start()
+		{
+			changeFlg = false;
+		}
 
 		public virtual void save() { }
 		public virtual void insertRow() { }

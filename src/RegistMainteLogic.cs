@@ -44,20 +44,10 @@ namespace torrelio
 			return thisForm.initValues != null && thisForm.initValues.ContainsKey(getKeyName());
 		}
 
-		public override void init()
-		{
-			clearForm();
-			setInitValues();
-			preInitCustom();
-			setup();
-			initCustom();
-			start();
-		}
-
 		/// <summary>
 		/// 開いた時の状態にする（初期値のレコード、または初期値を残した新規）
 		/// </summary>
-		private void start()
+		protected override void start()
 		{
 			if (isInitSearch()) {
 				load();

@@ -22,16 +22,6 @@ namespace torrelio
 			return true;
 		}
 
-		public override void init()
-		{
-			clearForm();
-			setInitValues();
-			preInitCustom();
-			setup();
-			initCustom();
-			changeFlg = false;
-		}
-
 		/// <summary>
 		/// キー項目で検索する（イベント、グリッド、参照でなければ修正モード）
 		/// </summary>
