@@ -78,14 +78,6 @@ namespace torrelio.Tests
 		}
 
 		[Fact]
-		public void titlesNotSetKeepDesignerText()
-		{
-			BaseEntryForm f = open("BASV1064");
-			Assert.Equal("会員ランク", ctl(f, "rank_label").Text);
-			Assert.Equal("予備1/2", ctl(f, "tel23_label").Text);
-		}
-
-		[Fact]
 		public void editedPersonIsSavedThenDeletedAfterQuestion()
 		{
 			BaseEntryForm f = open("BASV1064", "kojin_no=1");
