@@ -140,7 +140,7 @@ namespace torrelio
 					g.UserDeletedRow += (s, e) => markChanged();
 				}
 			}
-			foreach (XmlElement gx in getXml().SelectNodes("grid")) {
+			foreach (XmlElement gx in getXmlGrids()) {
 				setupGrid(gx);
 			}
 		}
@@ -626,7 +626,7 @@ namespace torrelio
 			if (g != null) {
 				string kbn = g.CurrentCell == null ? null : g.CurrentCell.OwningColumn.Tag as string;
 				if (!string.IsNullOrEmpty(kbn) && !g.ReadOnly) {
-					Hashtable r = new BaseSearchForm("CODELIST", kbn).showSearch(thisForm, "");
+					Hashtable r = showCodeList(kbn);
 					if (r != null) {
 						g.CurrentCell.Value = r["code"];
 					}
@@ -669,11 +669,19 @@ namespace torrelio
 			if (t.ReadOnly || !t.Enabled) {
 				return;
 			}
-			Hashtable r = new BaseSearchForm("CODELIST", kbn).showSearch(thisForm, "");
+			Hashtable r = showCodeList(kbn);
 			if (r != null) {
 				t.Text = getNullString(r["code"]);
 				fieldChanged(t.Name);
 			}
+		}
+
+		/// <summary>
+		/// コード区分の一覧を表示し、選択行（code・name）を返す。取消の場合はnull。
+		/// </summary>
+		private Hashtable showCodeList(string kbn)
+		{
+			return new BaseSearchForm("CODELIST", kbn).showSearch(thisForm, "");
 		}
 
 		/// <summary>
