@@ -69,11 +69,12 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// ロジックの処理を実行し、エラーは画面に表示する
+		/// 入力中のフィールドを確定してからロジックの処理を実行し、エラーは画面に表示する
 		/// </summary>
 		protected void run(Action action)
 		{
 			try {
+				logic.takeInField();
 				action();
 			} catch (Exception ex) {
 				parseError(ex);

@@ -154,7 +154,8 @@ namespace torrelio
 				DataGridViewColumn col;
 				switch (cx.GetAttribute("type")) {
 				case "check":
-					col = new DataGridViewCheckBoxColumn { TrueValue = "1", FalseValue = "0" };
+					// Mono のチェックボックスセルは TrueValue を使わないため、値は bool で持つ（'1'/'0' との変換は検索とパラメータで行う）
+					col = new DataGridViewCheckBoxColumn();
 					break;
 				case "button":
 					col = new DataGridViewButtonColumn { Text = cx.GetAttribute("text"), UseColumnTextForButtonValue = true };
@@ -199,6 +200,8 @@ namespace torrelio
 		/// </summary>
 		public void fieldChanged(string name)
 		{
+			// 利用者が入れた値を以後のパラメータとする（同名の画面セッション値は使わない）
+			sessionLocal.Remove(name);
 			foreach (XmlElement ex in getXml().SelectNodes("event")) {
 				if (ex.GetAttribute("field") == name) {
 					checkFormEvent(ex.GetAttribute("id"));
@@ -206,6 +209,17 @@ namespace torrelio
 			}
 			if (name == getKeyName()) {
 				keyChanged();
+			}
+		}
+
+		/// <summary>
+		/// 入力中のフィールドを、離れた時と同じく確定する（ボタンの処理の前に行う）
+		/// </summary>
+		public void takeInField()
+		{
+			BaseTextBox t = lastFocused as BaseTextBox;
+			if (t != null) {
+				fieldValidated(t);
 			}
 		}
 
@@ -248,11 +262,16 @@ namespace torrelio
 		/// <summary>
 		/// パラメータの値：グリッド行、画面セッション値、セッション、同名フィールドの順。無ければnull。
 		/// 空の画面セッション値・セッション値は無いものとして次を見る。
+		/// グリッドのチェック列は '1'／'0'。
 		/// </summary>
 		protected object resolve(string name, DataGridViewRow row)
 		{
 			if (row != null && row.DataGridView.Columns.Contains(name)) {
-				return row.Cells[name].Value;
+				object v = row.Cells[name].Value;
+				if (row.DataGridView.Columns[name] is DataGridViewCheckBoxColumn) {
+					return true.Equals(v) ? "1" : "0";
+				}
+				return v;
 			}
 			if (getNullString(sessionLocal[name]).Length > 0) {
 				return sessionLocal[name];
@@ -497,7 +516,9 @@ namespace torrelio
 				foreach (DataRow r in dt.Rows) {
 					DataGridViewRow row = g.Rows[g.Rows.Add()];
 					foreach (DataColumn dc in dt.Columns) {
-						if (g.Columns.Contains(dc.ColumnName)) {
+						if (g.Columns[dc.ColumnName] is DataGridViewCheckBoxColumn) {
+							row.Cells[dc.ColumnName].Value = "1".Equals(toText(r[dc]));
+						} else if (g.Columns.Contains(dc.ColumnName)) {
 							row.Cells[dc.ColumnName].Value = toText(r[dc]);
 						}
 					}

@@ -45,13 +45,11 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 開いた時の状態にする（初期値のレコード、または初期値を残した新規）
+		/// 開いた時の状態にする（初期値のレコード、無ければ初期値を残した新規）
 		/// </summary>
 		protected override void start()
 		{
-			if (isInitSearch()) {
-				load();
-			} else {
+			if (!isInitSearch() || !load()) {
 				settingMode(EntryInf.MODE.ADD, thisForm.refMode);
 				settingForm(false);
 				changeFlg = false;
@@ -76,6 +74,10 @@ namespace torrelio
 		{
 			DataTable dt = DbUtil.select(getXml().SelectSingleNode("select").InnerText, n => resolve(n, null));
 			if (dt.Rows.Count == 0) {
+				// キー項目以外を消去する
+				string key = getFieldString(getKeyName());
+				clearForm();
+				setFieldString(getKeyName(), key);
 				MessageUtil.showMessage("HMSVCOMN_03");
 				return false;
 			}
@@ -99,7 +101,7 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// 登録：新規は insert、修正は update（ストアド使用時は save_proc）
+		/// 登録：新規は insert、修正は update（ストアド使用時は save_proc）。update で該当行が無ければその旨を表示する。
 		/// </summary>
 		public override void save()
 		{
@@ -110,6 +112,7 @@ namespace torrelio
 				return;
 			}
 			settingPreUpdate();
+			int count = 1;
 			try {
 				using (conn = DbUtil.open())
 				using (tx = conn.BeginTransaction()) {
@@ -120,13 +123,17 @@ namespace torrelio
 						updateScript("save_proc");
 					} else {
 						string id = thisForm.entryMode == EntryInf.MODE.ADD ? "insert" : "update";
-						DbUtil.execute(getXml().SelectSingleNode(id).InnerText, n => resolve(n, null), conn, tx);
+						count = DbUtil.execute(getXml().SelectSingleNode(id).InnerText, n => resolve(n, null), conn, tx);
 					}
 					tx.Commit();
 				}
 			} finally {
 				conn = null;
 				tx = null;
+			}
+			if (count == 0) {
+				MessageUtil.showMessage("HMSVCOMN_03");
+				return;
 			}
 			MessageUtil.showMessage("HMSVCOMN_02");
 			if (isNewContinue()) {

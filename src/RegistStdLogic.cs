@@ -23,7 +23,7 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// キー項目で検索する（イベント、グリッド、参照でなければ修正モード）
+		/// キー項目で検索する（イベント、グリッド、参照でなくキー項目が固定されていなければ修正モード）
 		/// </summary>
 		public void searchEx()
 		{
@@ -33,7 +33,7 @@ namespace torrelio
 			foreach (XmlElement gx in getXmlGrids()) {
 				searchGrid(gx.GetAttribute("id"), false);
 			}
-			if (!thisForm.refMode) {
+			if (!thisForm.refMode && thisForm.getControl(getKeyName()).Enabled) {
 				settingMode(EntryInf.MODE.UPDATE, false);
 			}
 			settingForm(true);

@@ -61,6 +61,18 @@ namespace torrelio.Tests
 		}
 
 		[Fact]
+		public void footerKeyTakesInTheCustomerBeingTyped()
+		{
+			BaseEntryForm f = open("BASV1060");
+			type(f, "tok_cd", "T001");
+			typeWithoutLeaving(f, "tok_cd", "T002");
+			click(f, "btnF01");
+			Assert.Equal("東京物産株式会社", val(f, "tok_nm"));
+			Assert.Equal("2", query("select count(*) from mnonyu where tok_cd = 'T001'"));
+			Assert.Equal("東京物産 物流センター", query("select string_agg(nonyu_nm, ',') from mnonyu where tok_cd = 'T002'"));
+		}
+
+		[Fact]
 		public void reloadDropsEditsAndCloseAsksFirst()
 		{
 			BaseEntryForm f = open("BASV1060", "tok_cd=T001");
@@ -81,10 +93,11 @@ namespace torrelio.Tests
 		public void sameAddressRowGetsCustomerAddress()
 		{
 			BaseEntryForm f = open("BASV1060", "tok_cd=T002");
-			grid(f, "grdList").Rows[0].Cells["same_flg"].Value = "1";
+			clickCell(f, "grdList", 0, "same_flg");      // 利用者のクリックと同じくチェックする
 			click(f, "btnF01");
 			Assert.Equal("100-0005 東京都千代田区丸の内2-2 1",
 				query("select zip_no || ' ' || addr1 || ' ' || same_flg from mnonyu where tok_cd = 'T002' and nonyu_no = 1"));
+			Assert.Equal(true, grid(f, "grdList").Rows[0].Cells["same_flg"].FormattedValue);
 		}
 
 		[Fact]
@@ -105,6 +118,25 @@ namespace torrelio.Tests
 			Assert.Equal("1:取込 福岡倉庫:812-0011,2:取込 同住所:450-0002",
 				query("select string_agg(nonyu_no || ':' || nonyu_nm || ':' || zip_no, ',' order by nonyu_no) from mnonyu where tok_cd = 'T003'"));
 			Assert.Equal("0", query("select count(*) from w_mnonyu"));
+		}
+
+		[Fact]
+		public void customerTypedAfterImportIsTheOneShownAndSaved()
+		{
+			BaseEntryForm f = open("BASV1060");
+			type(f, "tok_cd", "T001");
+			importFile = Path.Combine(root, "tests/data/nonyu.xlsx");
+			click(f, "btnSF08");
+			click(f, "btnF01");
+			Assert.Equal("4", query("select count(*) from mnonyu where tok_cd = 'T001'"));
+
+			type(f, "tok_cd", "T002");
+			Assert.Equal("東京物産株式会社", val(f, "tok_nm"));
+			Assert.Equal(1, rows(f, "grdList"));
+			grid(f, "grdList").Rows[0].Cells["nonyu_nm"].Value = "変更した倉庫";
+			click(f, "btnF01");
+			Assert.Equal("変更した倉庫", query("select string_agg(nonyu_nm, ',') from mnonyu where tok_cd = 'T002'"));
+			Assert.Equal("4", query("select count(*) from mnonyu where tok_cd = 'T001'"));
 		}
 
 		[Fact]

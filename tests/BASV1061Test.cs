@@ -17,6 +17,11 @@ namespace torrelio.Tests
 			Assert.Equal(2, rows(f, "grdList"));
 			Assert.True(grid(f, "grdList").ReadOnly);
 			Assert.False(ctl(f, "btnF01").Enabled);
+
+			click(f, "btnF10");                          // 再表示しても参照のまま
+			Assert.Equal(EntryInf.MODE.REF, f.entryMode);
+			Assert.True(grid(f, "grdList").ReadOnly);
+			Assert.False(ctl(f, "btnF01").Enabled);
 		}
 
 		[Fact]

@@ -60,10 +60,26 @@ namespace torrelio.Tests
 			Assert.Equal("梅田事務所", val(f, "addr_nm"));
 			type(f, "addr_cd", "999999");
 			Assert.Equal(new[] { "該当データなし" }, messages.ToArray());
+			Assert.Equal("999999", val(f, "addr_cd"));
+			Assert.Equal("", val(f, "addr_nm"));
+			click(f, "btnF01");                          // 更新する行が無い
+			Assert.Equal(new[] { "該当データなし", "該当データなし" }, messages.ToArray());
 			click(f, "btnF09");
 			Assert.Equal(EntryInf.MODE.ADD, f.entryMode);
 			Assert.Equal("000004", val(f, "addr_cd"));
 			Assert.Equal("", val(f, "addr_nm"));
+		}
+
+		[Fact]
+		public void footerKeyTakesInTheKeyBeingTyped()
+		{
+			BaseEntryForm f = open("BASV1062");
+			click(f, "btnUpdate");
+			type(f, "addr_cd", "000001");
+			typeWithoutLeaving(f, "addr_cd", "000002");
+			click(f, "btnF01");
+			Assert.Equal("難波倉庫", query("select addr_nm from madr where addr_cd = '000002'"));
+			Assert.Equal("梅田事務所", query("select addr_nm from madr where addr_cd = '000001'"));
 		}
 
 		[Fact]

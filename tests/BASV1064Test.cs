@@ -38,6 +38,16 @@ namespace torrelio.Tests
 		}
 
 		[Fact]
+		public void unknownNumberGivenAtStartOpensNewPerson()
+		{
+			BaseEntryForm f = open("BASV1064", "kojin_no=99");
+			Assert.Equal(new[] { "該当データなし" }, messages.ToArray());
+			Assert.Equal(EntryInf.MODE.ADD, f.entryMode);
+			Assert.Equal("新規", ctl(f, "mode_disp").Text);
+			Assert.Equal("2", val(f, "kojin_no"));
+		}
+
+		[Fact]
 		public void customerSearchFillsCodeAndName()
 		{
 			BaseEntryForm f = open("BASV1064");

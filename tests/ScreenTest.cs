@@ -66,12 +66,21 @@ namespace torrelio.Tests
 		/// </summary>
 		protected static void type(Form f, string name, string value)
 		{
+			TextBox t = typeWithoutLeaving(f, name, value);
+			((BaseForm)f).logic.fieldChanged(name);
+			t.Modified = false;
+		}
+
+		/// <summary>
+		/// 利用者の入力：フィールドにフォーカスを置いて値を入れる（離れない）
+		/// </summary>
+		protected static TextBox typeWithoutLeaving(Form f, string name, string value)
+		{
 			TextBox t = (TextBox)ctl(f, name);
 			t.Focus();
 			t.Text = value;
 			t.Modified = true;
-			((BaseForm)f).logic.fieldChanged(name);
-			t.Modified = false;
+			return t;
 		}
 
 		protected static void click(Form f, string name)
@@ -86,11 +95,12 @@ namespace torrelio.Tests
 		}
 
 		/// <summary>
-		/// グリッドのセル（ボタン列など）のクリック
+		/// グリッドのセル（ボタン列、チェック列など）のクリック：セルを選択してから内容をクリックする
 		/// </summary>
 		protected static void clickCell(Form f, string gridName, int row, string col)
 		{
 			BaseGrid g = grid(f, gridName);
+			g.CurrentCell = g.Rows[row].Cells[col];
 			typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row) });
 			Application.DoEvents();
