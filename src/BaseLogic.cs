@@ -516,10 +516,11 @@ namespace torrelio
 				foreach (DataRow r in dt.Rows) {
 					DataGridViewRow row = g.Rows[g.Rows.Add()];
 					foreach (DataColumn dc in dt.Columns) {
-						if (g.Columns[dc.ColumnName] is DataGridViewCheckBoxColumn) {
-							row.Cells[dc.ColumnName].Value = "1".Equals(toText(r[dc]));
-						} else if (g.Columns.Contains(dc.ColumnName)) {
-							row.Cells[dc.ColumnName].Value = toText(r[dc]);
+						DataGridViewColumn col = g.Columns[dc.ColumnName];
+						if (col is DataGridViewCheckBoxColumn) {
+							row.Cells[col.Index].Value = "1".Equals(toText(r[dc]));
+						} else if (col != null) {
+							row.Cells[col.Index].Value = toText(r[dc]);
 						}
 					}
 				}
