@@ -164,9 +164,11 @@ public class BASV1062Logic : RegistMainteLogic
 				return;
 			}
 			if (!string.IsNullOrEmpty(fn)) {
-				FileStream fs = new FileStream(fn, FileMode.Open, FileAccess.Read,FileShare.ReadWrite);
-				byte[] data = new byte[fs.Length];
-				fs.Read(data, 0, data.Length);
+				byte[] data;
+				using (FileStream fs = new FileStream(fn, FileMode.Open, FileAccess.Read,FileShare.ReadWrite)) {
+					data = new byte[fs.Length];
+					fs.Read(data, 0, data.Length);
+				}
 				r.Cells["file_name"].Value = System.IO.Path.GetFileName(fn);
 				//一旦、作業テーブルから削除（仮登録）してから、insertする。（順番管理がややこしいので)
 				string sql= "delete from w_den_atch where s_id = "+getSessionString("s_id");
@@ -211,7 +213,8 @@ public class BASV1062Logic : RegistMainteLogic
 			if (outputImageFile(fileName, tmp)) {
 				ProcessStartInfo pInfo = new ProcessStartInfo();
 				pInfo.FileName = fileName;
-				Process p = System.Diagnostics.Process.Start(pInfo);
+				using (Process p = System.Diagnostics.Process.Start(pInfo)) {
+				}
 			}
 		}
 	}
@@ -251,7 +254,7 @@ public class BASV1062Logic : RegistMainteLogic
 			}
 			File.WriteAllBytes(fileName, data);
 			return true;
-		} catch (Exception) {
+		} catch (IOException) {
 			//既に使用中メッセージ
 			MessageUtil.showMessage("HMSVCOMN_29", new string[]{"既に使用中のファイルです"});
 			return false;

@@ -1277,6 +1277,7 @@ namespace torrelio
             this.btnDelDoc.TabStop = false;
             this.btnDelDoc.Text = "行削除";
             this.btnDelDoc.UseVisualStyleBackColor = false;
+            this.btnDelDoc.Click += new System.EventHandler(this.btnDelDoc_Click);
             // 
             // baseLabel79
             // 

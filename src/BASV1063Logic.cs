@@ -206,7 +206,8 @@ namespace torrelio {
             if (outputImageFile(outFname, oStamp)){
                System.Diagnostics.ProcessStartInfo a = new System.Diagnostics.ProcessStartInfo();
                a.FileName = outFname;
-               System.Diagnostics.Process p = System.Diagnostics.Process.Start(a);
+               using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(a)) {
+               }
             }
          }
       }
@@ -259,7 +260,7 @@ namespace torrelio {
             // 画像ファイルを作成。
             System.IO.File.WriteAllBytes(fileName,byte_data);
             return true;
-         }catch(Exception){
+         }catch(System.IO.IOException){
             MessageUtil.showMessage("HMSVCOMN_29", new string[]{"既に使用中のファイルです"});
             return false;
          }
