@@ -75,7 +75,7 @@ namespace torrelio {
          // gets no search form.
          if(EntryInf.MODE.ADD != this.thisForm.entryMode) {
             if("user_cd".Equals(procId)) {
-               searchLoadKey((BaseSearchForm)global::AssemblyUtil.createInstance("BASV8060", "BASV8063"), "user_cd");
+               searchLoadKey((BaseSearchForm)AssemblyUtil.createInstance("BASV8060", "BASV8063"), "user_cd");
             }
          }
          return null;
@@ -99,7 +99,7 @@ namespace torrelio {
             BaseEntryForm uriageDenForm = null;
             // Only kinds 01 and 02 open a slip form; any other kind does nothing.
             if("01".Equals(vals[1]) || "02".Equals(vals[1])){
-               uriageDenForm = (BaseEntryForm)global::AssemblyUtil.createInstance("BASV0210");
+               uriageDenForm = (BaseEntryForm)AssemblyUtil.createInstance("BASV0210");
                hashmap.Add("den_no",vals[0]);
             }
             
