@@ -21,9 +21,7 @@ namespace torrelio
         /// </return>
         protected override bool checkPrepareSaveCustom()
         {
-            bool ret = true;
-
-            return ret;
+            return true;
         }
 
         /// <summary>

@@ -43,8 +43,6 @@ namespace torrelio
 
         protected override void initCustom()
         {
-
-            BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
             // 2010/03/02 マスタ統合対応 Start
             string tok_cd = getFieldString("tok_cd");
             // 2010/03/02 マスタ統合対応 End

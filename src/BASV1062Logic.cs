@@ -34,7 +34,6 @@ public class BASV1062Logic : RegistMainteLogic
 		intoMeisaiMode = true;
 		setGroupVisible("sir-grdmei", intoMeisaiMode);
 		sirAtch = false;
-		TabControl tb1 = (TabControl)thisForm.getControl("tab_info");
 		TabControl tb2 = (TabControl)thisForm.getControl("sir_rireki");
 		// All three flags are set just above, so only the attachment tab is removed here.
 		if (! intoMeisaiMode) {
@@ -54,22 +53,20 @@ public class BASV1062Logic : RegistMainteLogic
 		// On a fresh load the code field is always cleared, and a new code comes from get_new_cd
 		// only when the madr_auto setting is numeric.
 		if (! isUpdated) {
-			{
-				//簡易納入先住所番号の互換性を考え、常にクリアする。
-				setFieldString("addr_cd", "");
-				setSessionLocalString("addr_cd", "");
+			//簡易納入先住所番号の互換性を考え、常にクリアする。
+			setFieldString("addr_cd", "");
+			setSessionLocalString("addr_cd", "");
 
-				//取引・明細グリッドの取得
-				searchGrid("grdList_rireki",false,false);
-				searchGrid("grdList_rireki_d", false, false);
+			//取引・明細グリッドの取得
+			searchGrid("grdList_rireki",false,false);
+			searchGrid("grdList_rireki_d", false, false);
 
-				//自動採番の場合
-				string am = CodeUtil.getName("90", "madr_auto");
-				if (!string.IsNullOrEmpty(am) && isNumeric(am)) {
-					setSessionLocalString("madr_auto", am);
-					selectScript("get_new_cd");
-					setFieldString("addr_cd", getSessionString("newcd"));
-				}
+			//自動採番の場合
+			string am = CodeUtil.getName("90", "madr_auto");
+			if (!string.IsNullOrEmpty(am) && isNumeric(am)) {
+				setSessionLocalString("madr_auto", am);
+				selectScript("get_new_cd");
+				setFieldString("addr_cd", getSessionString("newcd"));
 			}
 		}
 		//添付ファイルの取得
@@ -186,8 +183,7 @@ public class BASV1062Logic : RegistMainteLogic
 				sql += ":docs);";
 				Hashtable ht = new Hashtable();
 				ht.Add(":docs", data);
-                if (!executeCommit(sql, ht)) {
-                }
+				executeCommit(sql, ht);
 				// doc_sort runs after the insert and before the grid reload, so the grid shows the
 				// order it produces.
 				updateScriptCommit("doc_sort");
@@ -273,8 +269,6 @@ public class BASV1062Logic : RegistMainteLogic
 		if (!deleteSelectedRow("grdList_doc", true)) {
 			return ;
 		}
-		int recIdx = g.getEventRowNo() ;
-
 		updateScriptCommit("deleteDocRow");
 		focusField("grdList_doc");
 
@@ -285,12 +279,8 @@ public class BASV1062Logic : RegistMainteLogic
 		// Dropped files fill rows starting at the last grid row, which is taken to be the empty
 		// add row, one row per file.
 		int i = g.RowCount -1;
-		string[] filenames;
-      
-		filenames = (string[])e.Data.GetData(DataFormats.FileDrop, false);
-          
 		//最後の行のみから、登録していくように実装
-		filenames = (string[])e.Data.GetData(DataFormats.FileDrop, false);
+		string[] filenames = (string[])e.Data.GetData(DataFormats.FileDrop, false);
 		foreach (string filename in filenames) {
 			// The full dropped path goes in the cell; doDocument then replaces it with the bare
 			// file name.

@@ -3,8 +3,6 @@ namespace torrelio {
    using System;
    using System.Collections;
 
-   using torrelio;
-
    public class BASV1063Logic : RegistMainteLogic {
 
       private bool intoTransactionMode = false;
@@ -27,16 +25,15 @@ namespace torrelio {
          sirAtch = false;
          // Tabs are taken out of sir_rireki only; a tab whose flag is true stays. With sirAtch
          // always false here, the attachment tab is always removed.
-         TabControl tabTop = (TabControl)((BaseForm)thisForm).getControl("tab_info");
-         TabControl tabInfo = (TabControl)((BaseForm)thisForm).getControl("sir_rireki");
+         TabControl tabInfo = (TabControl)thisForm.getControl("sir_rireki");
          if(!intoMeisaiMode) {
-            tabInfo.TabPages.Remove((TabPage)((BaseForm)thisForm).getControl("tab_meisai"));
+            tabInfo.TabPages.Remove((TabPage)thisForm.getControl("tab_meisai"));
          }
          if(!intoTransactionMode) {
-            tabInfo.TabPages.Remove((TabPage)((BaseForm)thisForm).getControl("tab_transaction"));
+            tabInfo.TabPages.Remove((TabPage)thisForm.getControl("tab_transaction"));
          }
          if(!sirAtch) {
-            tabInfo.TabPages.Remove((TabPage)((BaseForm)thisForm).getControl("tab_atch"));
+            tabInfo.TabPages.Remove((TabPage)thisForm.getControl("tab_atch"));
          }
       }
 
@@ -89,9 +86,6 @@ namespace torrelio {
          if (string.IsNullOrEmpty(gyo)) {
             return;
          } else {
-            if (string.IsNullOrEmpty(gyo)) {
-               return;
-            }
             string[] vals = gyo.Split('/');
 
             Hashtable hashmap = new Hashtable();
@@ -103,7 +97,7 @@ namespace torrelio {
                hashmap.Add("den_no",vals[0]);
             }
             
-            if((object)uriageDenForm != null) {
+            if(uriageDenForm != null) {
                uriageDenForm.initValues = hashmap;
                showModal(uriageDenForm);
 
@@ -140,7 +134,7 @@ namespace torrelio {
             return;
          }
 
-         BaseGrid gd =(BaseGrid)((BaseForm)thisForm).getControl("grdList_doc");
+         BaseGrid gd =(BaseGrid)thisForm.getControl("grdList_doc");
          DataGridViewRow row =gd.Rows[rIdx];
          string fName = getNullString(row.Cells["file_name"].Value);
          //add
@@ -267,7 +261,7 @@ namespace torrelio {
       }
 
       public void deleteDoc(){
-         BaseGrid gd =(BaseGrid)((BaseForm)thisForm).getControl("grdList_doc");
+         BaseGrid gd =(BaseGrid)thisForm.getControl("grdList_doc");
          if(gd.CurrentRow == null) {
             return;
          }
@@ -275,18 +269,16 @@ namespace torrelio {
          // after the grid row is gone.
          setSessionLocalString("d_row_no",gd.CurrentRow.Index.ToString());
          if(deleteSelectedRow("grdList_doc",true)){
-            int rIdx =gd.getEventRowNo();
             updateScriptCommit("deleteDocRow");
             focusField("grdList_doc");
          }
       }
       public void doDragDrop(DragEventArgs e){
-         BaseGrid gd =(BaseGrid)((BaseForm)thisForm).getControl("grdList_doc");
+         BaseGrid gd =(BaseGrid)thisForm.getControl("grdList_doc");
          // Dropped files fill rows starting at the last grid row, one row per file, each stored in
          // turn through doDocument.
          int insertRow = gd.RowCount -1;
          string[] files = (string[])e.Data.GetData(DataFormats.FileDrop,false);
-         files = (string[])e.Data.GetData(DataFormats.FileDrop,false);
          for (int i = 0 ; i < files.Length ; i++) {
             string path = files[i];
             gd.Rows[insertRow].Cells["file_name"].Value =path;
