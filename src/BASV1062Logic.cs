@@ -205,8 +205,8 @@ public class BASV1062Logic : RegistMainteLogic
 			setSessionLocalString("_row_no", rIdx + "");
 			// getDocs reads the row number from the _row_no session value, so that value must be
 			// set first; an empty result makes index 0 throw.
-			object tmp = ((Hashtable)selectScriptList("getDocs")[0])["file_image"];
-			if (outputImageFile(fileName, tmp)) {
+			object fileImage = ((Hashtable)selectScriptList("getDocs")[0])["file_image"];
+			if (outputImageFile(fileName, fileImage)) {
 				ProcessStartInfo pInfo = new ProcessStartInfo();
 				pInfo.FileName = fileName;
 				using (Process p = System.Diagnostics.Process.Start(pInfo)) {
@@ -244,8 +244,8 @@ public class BASV1062Logic : RegistMainteLogic
 				char[] h = new char[2];
 				h[0] = Convert.ToChar(bs[idx]);
 				h[1] = Convert.ToChar(bs[idx + 1]);
-				string g_cd = char.ToString(h[0]) + char.ToString(h[1]);
-				data[i++] = Convert.ToByte(g_cd, 16);
+				string hex = char.ToString(h[0]) + char.ToString(h[1]);
+				data[i++] = Convert.ToByte(hex, 16);
 				idx += 2;
 			}
 			File.WriteAllBytes(fileName, data);

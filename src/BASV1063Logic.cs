@@ -25,15 +25,15 @@ namespace torrelio {
          sirAtch = false;
          // Tabs are taken out of sir_rireki only; a tab whose flag is true stays. With sirAtch
          // always false here, the attachment tab is always removed.
-         TabControl tabInfo = (TabControl)thisForm.getControl("sir_rireki");
+         TabControl tabRireki = (TabControl)thisForm.getControl("sir_rireki");
          if(!intoMeisaiMode) {
-            tabInfo.TabPages.Remove((TabPage)thisForm.getControl("tab_meisai"));
+            tabRireki.TabPages.Remove((TabPage)thisForm.getControl("tab_meisai"));
          }
          if(!intoTransactionMode) {
-            tabInfo.TabPages.Remove((TabPage)thisForm.getControl("tab_transaction"));
+            tabRireki.TabPages.Remove((TabPage)thisForm.getControl("tab_transaction"));
          }
          if(!sirAtch) {
-            tabInfo.TabPages.Remove((TabPage)thisForm.getControl("tab_atch"));
+            tabRireki.TabPages.Remove((TabPage)thisForm.getControl("tab_atch"));
          }
       }
 
@@ -152,8 +152,8 @@ namespace torrelio {
             if(!string.IsNullOrEmpty(fName)){
                //アップロードファイルをByte配列に取得
                System.IO.FileStream fs = new System.IO.FileStream(fName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
-               byte[] phoneFileByte = new byte[fs.Length];
-               fs.Read(phoneFileByte, 0, phoneFileByte.Length); // fileStreamからbyte配列に読込
+               byte[] fileBytes = new byte[fs.Length];
+               fs.Read(fileBytes, 0, fileBytes.Length); // fileStreamからbyte配列に読込
                fs.Close();
                row.Cells["file_name"].Value = System.IO.Path.GetFileName(fName);
 
@@ -163,7 +163,7 @@ namespace torrelio {
                   sql += "insert into w_den_atch (s_id, row_no, file_name, del_flg, cre_id, cre_time, upd_id, upd_time, file_image) values(" + getSessionString("s_id")+", " 
                      + rIdx.ToString() + ", '" + sqlString(getNullString(row.Cells["file_name"].Value)) + "', '0' , :login_id ,now() , :login_id, now(), :docs);";
                   Hashtable htPara = new Hashtable();
-                  htPara.Add(":docs",phoneFileByte);
+                  htPara.Add(":docs",fileBytes);
                   htPara.Add(":login_id",getSessionString("login_id"));
                   executeCommit(sql,htPara);
 
@@ -196,11 +196,11 @@ namespace torrelio {
             // getDocs picks the attachment by this row number, so it must be set before the query
             // runs.
             setSessionLocalString("_row_no",rIdx.ToString());
-            object oStamp = ((Hashtable)selectScriptList("getDocs")[0])["file_image"];
-            if (outputImageFile(outFname, oStamp)){
-               System.Diagnostics.ProcessStartInfo a = new System.Diagnostics.ProcessStartInfo();
-               a.FileName = outFname;
-               using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(a)) {
+            object fileImage = ((Hashtable)selectScriptList("getDocs")[0])["file_image"];
+            if (outputImageFile(outFname, fileImage)){
+               System.Diagnostics.ProcessStartInfo pInfo = new System.Diagnostics.ProcessStartInfo();
+               pInfo.FileName = outFname;
+               using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(pInfo)) {
                }
             }
          }
@@ -244,10 +244,10 @@ namespace torrelio {
             int j =  1 ;
             int x = 0 ;
             while ( j < bData.Length ) {
-               char[] DA = new char[2] ;
-               DA[0] = System.Convert.ToChar(bData[j]) ;
-               DA[1] = System.Convert.ToChar(bData[j+1]) ;
-               string s = DA[0].ToString() + DA[1].ToString() ;
+               char[] hexChars = new char[2] ;
+               hexChars[0] = System.Convert.ToChar(bData[j]) ;
+               hexChars[1] = System.Convert.ToChar(bData[j+1]) ;
+               string s = hexChars[0].ToString() + hexChars[1].ToString() ;
                byte_data[x++] = System.Convert.ToByte(s,16) ;
                j += 2 ;
             }
