@@ -112,7 +112,6 @@ namespace torrelio
 		protected void setup()
 		{
 			foreach (Control c in allControls(thisForm)) {
-				Control ctl = c;
 				if (c is TextBox && ((TextBox)c).ReadOnly) {
 					fixedReadOnly.Add(c);
 				}
@@ -131,7 +130,7 @@ namespace torrelio
 					((BaseCheckBox)c).Click += (s, e) => changeFlg = true;
 				}
 				if (c is BaseTextBox || c is BaseGrid) {
-					c.Enter += (s, e) => lastFocused = ctl;
+					c.Enter += (s, e) => lastFocused = c;
 					c.TextChanged += (s, e) => markChanged();
 				}
 				if (c is BaseGrid) {
@@ -228,11 +227,19 @@ namespace torrelio
 		protected XmlElement getXml()
 		{
 			if (formXml == null) {
-				XmlDocument doc = new XmlDocument();
-				doc.Load(Path.Combine(Path.GetDirectoryName(typeof(BaseLogic).Assembly.Location), "xml", thisForm.GetType().Name + ".xml"));
-				formXml = doc.DocumentElement;
+				formXml = loadXml(thisForm.GetType().Name);
 			}
 			return formXml;
+		}
+
+		/// <summary>
+		/// 画面定義（xml/[画面ID].xml）を読み込む
+		/// </summary>
+		public static XmlElement loadXml(string id)
+		{
+			XmlDocument doc = new XmlDocument();
+			doc.Load(Path.Combine(Path.GetDirectoryName(typeof(BaseLogic).Assembly.Location), "xml", id + ".xml"));
+			return doc.DocumentElement;
 		}
 
 		protected string getKeyName()
@@ -311,6 +318,17 @@ namespace torrelio
 			return c.Text;
 		}
 
+		private static void setValue(Control c, string value)
+		{
+			if (c is BaseComboBox) {
+				((BaseComboBox)c).Value = value;
+			} else if (c is BaseCheckBox) {
+				((BaseCheckBox)c).Value = value;
+			} else if (c is BaseTextBox) {
+				c.Text = value ?? "";
+			}
+		}
+
 		public string getFieldString(string name)
 		{
 			Control c = thisForm.getControl(name);
@@ -319,16 +337,9 @@ namespace torrelio
 
 		public void setFieldString(string name, string value)
 		{
-			Control c = thisForm.getControl(name);
 			loading++;
 			try {
-				if (c is BaseComboBox) {
-					((BaseComboBox)c).Value = value;
-				} else if (c is BaseCheckBox) {
-					((BaseCheckBox)c).Value = value;
-				} else if (c is BaseTextBox) {
-					c.Text = value ?? "";
-				}
+				setValue(thisForm.getControl(name), value);
 			} finally {
 				loading--;
 			}
@@ -369,13 +380,7 @@ namespace torrelio
 			loading++;
 			try {
 				foreach (Control c in allControls(thisForm).Where(isField)) {
-					if (c is BaseComboBox) {
-						((BaseComboBox)c).Value = "";
-					} else if (c is BaseCheckBox) {
-						((BaseCheckBox)c).Checked = false;
-					} else {
-						c.Text = "";
-					}
+					setValue(c, "");
 				}
 				foreach (XmlElement gx in getXmlGrids()) {
 					BaseGrid g = getGrid(gx.GetAttribute("id"));

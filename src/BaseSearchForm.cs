@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -25,9 +24,7 @@ namespace torrelio
 
 		public BaseSearchForm(string id)
 		{
-			XmlDocument doc = new XmlDocument();
-			doc.Load(Path.Combine(Path.GetDirectoryName(typeof(BaseSearchForm).Assembly.Location), "xml", id + ".xml"));
-			xml = doc.DocumentElement;
+			xml = BaseLogic.loadXml(id);
 			Name = id;
 			Text = xml.GetAttribute("title");
 			ClientSize = new Size(600, 420);
