@@ -57,14 +57,22 @@ namespace torrelio
 
 		private BaseButton footerButton(string name, string text, int x, Action action)
 		{
+			return addButton(pnlfooter, name, text, new Point(x, 3), new Size(95, 30), action);
+		}
+
+		/// <summary>
+		/// タブ移動しないボタンを置き、押された時に run でロジックの処理を実行する
+		/// </summary>
+		protected BaseButton addButton(Control parent, string name, string text, Point location, Size size, Action action)
+		{
 			BaseButton b = new BaseButton();
 			b.Name = name;
 			b.Text = text;
-			b.Location = new Point(x, 3);
-			b.Size = new Size(95, 30);
+			b.Location = location;
+			b.Size = size;
 			b.TabStop = false;
 			b.Click += (s, e) => run(action);
-			pnlfooter.Controls.Add(b);
+			parent.Controls.Add(b);
 			return b;
 		}
 

@@ -28,12 +28,9 @@ namespace torrelio
 			mode_disp.BorderStyle = BorderStyle.FixedSingle;
 			Controls.Add(mode_disp);
 
-			btnCreate = topButton("btnCreate", "新規", 970);
-			btnCreate.Click += (s, e) => run(() => logic.create());
-			btnUpdate = topButton("btnUpdate", "修正", 1040);
-			btnUpdate.Click += (s, e) => run(() => logic.modify());
-			btnCopy = topButton("btnCopy", "複写", 1110);
-			btnCopy.Click += (s, e) => run(() => logic.copy());
+			btnCreate = addButton(this, "btnCreate", "新規", new Point(970, 3), new Size(65, 26), () => logic.create());
+			btnUpdate = addButton(this, "btnUpdate", "修正", new Point(1040, 3), new Size(65, 26), () => logic.modify());
+			btnCopy = addButton(this, "btnCopy", "複写", new Point(1110, 3), new Size(65, 26), () => logic.copy());
 		}
 
 		/// <summary>
@@ -41,23 +38,11 @@ namespace torrelio
 		/// </summary>
 		protected override void OnLoad(System.EventArgs e)
 		{
-			int x = ClientSize.Width - 284;
-			foreach (Control c in new Control[] { mode_disp, btnCreate, btnUpdate, btnCopy }) {
-				c.Left = x + (c == mode_disp ? 0 : 70 * (c == btnCreate ? 1 : c == btnUpdate ? 2 : 3));
+			Control[] top = { mode_disp, btnCreate, btnUpdate, btnCopy };
+			for (int i = 0; i < top.Length; i++) {
+				top[i].Left = ClientSize.Width - 284 + 70 * i;
 			}
 			base.OnLoad(e);
-		}
-
-		private BaseButton topButton(string name, string text, int x)
-		{
-			BaseButton b = new BaseButton();
-			b.Name = name;
-			b.Text = text;
-			b.Location = new Point(x, 3);
-			b.Size = new Size(65, 26);
-			b.TabStop = false;
-			Controls.Add(b);
-			return b;
 		}
 	}
 }
